@@ -2,6 +2,12 @@ using UnityEngine;
 
 public partial class ContainerGrid : MonoBehaviour
 {
+    public GameObject templateObject;
+    public Vector3Int repeatCount;
+    public Vector3 offset;
+    public Material mainMaterial;
+    public GameObject[,,] containers;
+
     // Start is called before the first frame update
     void Start()
     {

@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class SaturnHacker : MonoBehaviour
 {
+    public Vector4 saturn;
+
     // Start is called before the first frame update
     void Start()
     {
